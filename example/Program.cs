@@ -9,7 +9,7 @@ using Thirdweb.Contracts.Account.ContractDefinition;
 using Thirdweb.Contracts.Pack.ContractDefinition;
 using Thirdweb.Contracts.TokenERC1155.ContractDefinition;
 
-namespace Thirdweb.Contracts.Example
+namespace Contracts.Example
 {
     /// <summary>
     /// Runs each job of the library against the chain whose URL is the first argument.

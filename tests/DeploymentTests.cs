@@ -4,7 +4,7 @@ using Thirdweb.Contracts.Account.ContractDefinition;
 using Thirdweb.Contracts.Pack.ContractDefinition;
 using Xunit;
 
-namespace Thirdweb.Contracts.Tests
+namespace Contracts.Tests
 {
     public class DeploymentTests
     {

@@ -6,7 +6,7 @@ using Nethereum.Hex.HexConvertors.Extensions;
 using Thirdweb.Contracts.TokenERC1155.ContractDefinition;
 using Xunit;
 
-namespace Thirdweb.Contracts.Tests
+namespace Contracts.Tests
 {
     public class OutputDecodingTests
     {
