@@ -12,7 +12,7 @@ using Thirdweb.Contracts.TokenERC1155.ContractDefinition;
 namespace Contracts.Example
 {
     /// <summary>
-    /// Runs each job of the library against the chain whose URL is the first argument.
+    /// Deploys both contracts to the chain whose URL is the first argument, then decodes a few TokenERC1155 outputs.
     /// </summary>
     public static class Program
     {
